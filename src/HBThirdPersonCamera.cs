@@ -36,10 +36,9 @@ namespace HBThirdPersonCamera
                 return;
             }
 
-            Vector3 pelvisPosition = pelvis.transform.position;
             // Offsets one unit opposite the camera's facing, keeping the body in front of the
             // lens.
-            Vector3 newvec = pelvisPosition - recordingCamera.transform.forward;
+            Vector3 newvec = pelvis.transform.position - recordingCamera.transform.forward;
             // Height follows the rig plus 0.9, not the pelvis.
             recordingCamera.transform.position = new Vector3(newvec.x, cameraRig.transform.position.y+0.9f, newvec.z);
 
