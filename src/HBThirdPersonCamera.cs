@@ -38,9 +38,9 @@ namespace HBThirdPersonCamera
 
             // Offsets one unit opposite the camera's facing, keeping the body in front of the
             // lens.
-            Vector3 newvec = pelvis.transform.position - recordingCamera.transform.forward;
+            Vector3 behindPelvis = pelvis.transform.position - recordingCamera.transform.forward;
             // Height follows the rig plus 0.9, not the pelvis.
-            recordingCamera.transform.position = new Vector3(newvec.x, cameraRig.transform.position.y+0.9f, newvec.z);
+            recordingCamera.transform.position = new Vector3(behindPelvis.x, cameraRig.transform.position.y+0.9f, behindPelvis.z);
 
             base.OnUpdate();
         }
